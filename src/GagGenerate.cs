@@ -1070,6 +1070,7 @@ namespace GagMachineV2
             a.ShowDialog();
             Set_Menu_Titles();
             Update_Lock_Titles();
+            UpdateCounts();
             Update_Theme();
 
         }
@@ -3085,9 +3086,9 @@ namespace GagMachineV2
                 gag_timer.Start();
                 timer_button.Text = "On";
                 button_panel.Hide();
-                // Whether the export panel is shown again when the timer stops depends on the
-                // export button's state at start.
-                if (export_button.Enabled)
+                // The export panel is shown again when the timer stops only if the View menu
+                // showed it at start.
+                if (show_export_panel)
                 {
                     reload_export = true;
                 }
