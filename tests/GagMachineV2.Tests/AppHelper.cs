@@ -1,5 +1,6 @@
 using System;
 using System.Configuration;
+using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
 using GagMachineV2;
@@ -79,6 +80,57 @@ namespace GagMachineV2.Tests
         public static string Text(object o, string name)
         {
             return Get<Control>(o, name).Text;
+        }
+
+        /// <summary>Raises a control's Click event, which runs the handlers wired to it.</summary>
+        public static void Click(object o, string name)
+        {
+            var c = Get<object>(o, name);
+            if (c is ToolStripItem) { ((ToolStripItem)c).PerformClick(); }
+            else { typeof(Control).GetMethod("OnClick", Any).Invoke(c, new object[] { EventArgs.Empty }); }
+        }
+
+        /// <summary>Clicks a message box's button, such as Yes or No.</summary>
+        public static void Press(Form box, string button)
+        {
+            foreach (Control c in box.Controls)
+            {
+                if (c is Button && c.Text.Replace("&", "") == button) { ((Button)c).PerformClick(); }
+            }
+        }
+    }
+
+    /// <summary>
+    /// Each test gets the main window started in trial mode and its own folder for files.
+    /// </summary>
+    public abstract class AppTest : IDisposable
+    {
+        protected readonly GagGenerate g = App.Start();
+        protected readonly string dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName;
+
+        /// <summary>Writes the lines to a file and imports it into list n, as the Import menu does.</summary>
+        protected void Import(int n, params string[] lines)
+        {
+            var file = Path.Combine(dir, "list" + n + ".txt");
+            File.WriteAllLines(file, lines);
+            App.Call(g, "Import_Into_Array", n, file);
+        }
+
+        protected string[] List(int n)
+        {
+            return App.Get<string[]>(g, "db_field" + n);
+        }
+
+        protected string Day
+        {
+            get { return Path.Combine(dir, DateTime.Today.Year + "-" + DateTime.Today.Month + "-" + DateTime.Today.Day + ".txt"); }
+        }
+
+        public void Dispose()
+        {
+            g.Close();
+            g.Dispose();
+            Directory.Delete(dir, true);
         }
     }
 }
