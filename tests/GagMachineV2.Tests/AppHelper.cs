@@ -29,6 +29,7 @@ namespace GagMachineV2.Tests
         /// </summary>
         public static void Modal(Form main, Action<Form> answer, Action action)
         {
+            Exception failed = null;
             var timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
@@ -36,7 +37,9 @@ namespace GagMachineV2.Tests
                 {
                     if (f != main && f.Visible)
                     {
-                        answer(f);
+                        // A failed assertion closes the form and is raised once the action returns.
+                        try { answer(f); }
+                        catch (Exception x) { failed = failed ?? x; f.Close(); }
                         return;
                     }
                 }
@@ -44,6 +47,7 @@ namespace GagMachineV2.Tests
             timer.Start();
             try { action(); }
             finally { timer.Stop(); timer.Dispose(); }
+            if (failed != null) { throw failed; }
         }
 
         /// <summary>Answers the registration dialog with Trial and closes any other form.</summary>
@@ -79,7 +83,8 @@ namespace GagMachineV2.Tests
 
         public static string Text(object o, string name)
         {
-            return Get<Control>(o, name).Text;
+            var c = Get<object>(o, name);
+            return c is ToolStripItem ? ((ToolStripItem)c).Text : ((Control)c).Text;
         }
 
         /// <summary>Raises a control's Click event, which runs the handlers wired to it.</summary>

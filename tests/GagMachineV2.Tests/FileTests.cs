@@ -35,11 +35,12 @@ namespace GagMachineV2.Tests
         public void Export_writes_n_gags_in_row_order_from_ticked_rows()
         {
             var file = Path.Combine(dir, "out.txt");
-            Import(1, "a");
-            Import(2, "b");
-            Import(3, "c");
+            for (var n = 1; n <= 7; n++)
+            {
+                Import(n, ((char)('a' + n - 1)).ToString());
+                App.Get<CheckBox>(g, "export" + n).Checked = n <= 2;
+            }
             App.Click(g, "down1");
-            App.Get<CheckBox>(g, "export3").Checked = false;
             App.Get<NumericUpDown>(g, "gag_export_number_box").Value = 4;
             App.Set(g, "parallel_filename", file);
             var worker = App.Get<BackgroundWorker>(g, "background_exporter");

@@ -75,15 +75,18 @@ namespace GagMachineV2.Tests
         {
             foreach (var word in new[] { "one", "two", "three" })
             {
-                Import(4, word);
+                for (var n = 1; n <= 7; n++) { Import(n, word); }
                 App.Click(g, "button1");
             }
-            var seen = Enumerable.Range(0, 4).Select(i =>
+            for (var n = 1; n <= 7; n++)
             {
-                App.Click(g, "oops_button4");
-                return App.Text(g, "f4Label");
-            });
-            Assert.Equal(new[] { "THREE", "TWO", "ONE", "ONE" }, seen.ToArray());
+                var seen = Enumerable.Range(0, 4).Select(i =>
+                {
+                    App.Click(g, "oops_button" + n);
+                    return App.Text(g, "f" + n + "Label");
+                });
+                Assert.Equal(new[] { "THREE", "TWO", "ONE", "ONE" }, seen.ToArray());
+            }
         }
 
         [Fact]
