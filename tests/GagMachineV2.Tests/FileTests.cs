@@ -62,7 +62,8 @@ namespace GagMachineV2.Tests
             App.Click(g, "button4");
             var lines = File.ReadAllLines(Day);
             Assert.EndsWith(TrialHeader, lines[0]);
-            Assert.Equal(new[] { "CAT DOG PLEASE LOAD DATA PLEASE LOAD DATA PLEASE LOAD DATA PLEASE LOAD DATA ", "CAT DOG PLEASE LOAD DATA PLEASE LOAD DATA PLEASE LOAD DATA PLEASE LOAD DATA " }, lines.Skip(3));
+            var gag = "CAT DOG PLEASE LOAD DATA PLEASE LOAD DATA PLEASE LOAD DATA PLEASE LOAD DATA ";
+            Assert.Equal(Enumerable.Repeat(gag, 2), lines.Skip(3));
         }
 
         [Fact]
