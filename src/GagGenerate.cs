@@ -55,8 +55,8 @@ namespace GagMachineV2
 
         /// <summary>
         /// These are per-list histories of shown entries, with history + 1 slots (0..history).
-        /// current_historyN is both the next write slot and the step-back position; see
-        /// Add_To_History.
+        /// current_historyN is the slot of the newest entry (-1 while empty) and the step-back
+        /// position; see Add_To_History.
         /// </summary>
         private String[] oops_f1;
         private String[] oops_f2;
@@ -71,13 +71,13 @@ namespace GagMachineV2
         /// end.
         /// </summary>
         private int history = 10;
-        private int current_history1;
-        private int current_history2;
-        private int current_history3;
-        private int current_history4;
-        private int current_history5;
-        private int current_history6;
-        private int current_history7;
+        private int current_history1 = -1;
+        private int current_history2 = -1;
+        private int current_history3 = -1;
+        private int current_history4 = -1;
+        private int current_history5 = -1;
+        private int current_history6 = -1;
+        private int current_history7 = -1;
 
         private const String version_number = "1.01R";
         /// <summary>
@@ -170,7 +170,7 @@ namespace GagMachineV2
 
 
             // Only slots 0..history-1 start as empty strings. Slot history stays null until the
-            // buffer first fills.
+            // buffer first fills; it is written before any shift moves it down.
             for (var a = 0; a < history; a++)
             {
                 oops_f1[a] = "";
@@ -2800,10 +2800,10 @@ namespace GagMachineV2
         }
 
         /// <summary>
-        /// current_historyN counts stored entries and is capped at history. Below the cap, the word
-        /// goes to that index and the count grows. At the cap, slots 0..history-1 take the value of
-        /// the next slot, dropping slot 0, and the word is written at slot history. The count stays
-        /// at history.
+        /// current_historyN is the slot of the newest entry and is capped at history. Below the cap,
+        /// it grows by one and the word goes to that slot. At the cap, slots 0..history-1 take the
+        /// value of the next slot, dropping slot 0, and the word is written at slot history. The
+        /// position stays at history.
         /// </summary>
         private void Add_To_History(string newword, int field_number)
         {
@@ -2889,71 +2889,71 @@ namespace GagMachineV2
 
 
                     case 1:
-                        oops_f1[current_history1] = newword;
                         if (current_history1 < history)
                         {
                             current_history1++;
                         }
+                        oops_f1[current_history1] = newword;
 
                         break;
 
                     case 2:
-                        oops_f2[current_history2] = newword;
                         if (current_history2 < history)
                         {
                             current_history2++;
                         }
+                        oops_f2[current_history2] = newword;
                         break;
 
                     case 3:
-                        oops_f3[current_history3] = newword;
                         if (current_history3 < history)
                         {
                             current_history3++;
                         }
+                        oops_f3[current_history3] = newword;
 
                         break;
 
                     case 4:
-                        oops_f4[current_history4] = newword;
                         if (current_history4 < history)
                         {
                             current_history4++;
                         }
+                        oops_f4[current_history4] = newword;
 
                         break;
 
                     case 5:
-                        oops_f5[current_history5] = newword;
                         if (current_history5 < history)
                         {
                             current_history5++;
                         }
+                        oops_f5[current_history5] = newword;
                         break;
 
                     case 6:
-                        oops_f6[current_history6] = newword;
                         if (current_history6 < history)
                         {
                             current_history6++;
                         }
+                        oops_f6[current_history6] = newword;
                         break;
 
                     case 7:
-                        oops_f7[current_history7] = newword;
                         if (current_history7 < history)
                         {
                             current_history7++;
                         }
+                        oops_f7[current_history7] = newword;
                         break;
                 }
             }
         }
 
         /// <summary>
-        /// This moves the position back one and shows the entry in that slot. At position 0 nothing
-        /// happens. The next Add_To_History writes at the new position, overwriting what was stored
-        /// there.
+        /// This moves the position back one and shows the entry in that slot, the one shown before
+        /// the current one. At position 0 (or -1) nothing happens. The next Add_To_History writes
+        /// after the new position, overwriting what was stored there.
         /// </summary>
         private void History_Back(int field_number)
         {
@@ -3846,8 +3846,8 @@ namespace GagMachineV2
         }
 
         /// <summary>
-        /// A click on a row's label redraws just that list. This ignores the lock and the trial cap
-        /// and keeps any '*' prefix.
+        /// A click on a row's label redraws just that list. This ignores the lock and the trial cap;
+        /// the '*' prefix is dropped as in Load_New_Gag.
         /// </summary>
         private void Update_Single_Field(int db)
         {
@@ -3856,6 +3856,7 @@ namespace GagMachineV2
             if (db == 1 && db_field1 != null)
             {
                 newone = db_field1[randy.Next(0, db_field1.Length)];
+                newone = newone.Substring(newone.IndexOf("*") + 1).Trim();
                 f1Label.Text = newone;
                 Add_To_History(newone, db);
             }
@@ -3863,6 +3864,7 @@ namespace GagMachineV2
             if (db == 2 && db_field2 != null)
             {
                 newone = db_field2[randy.Next(0, db_field2.Length)];
+                newone = newone.Substring(newone.IndexOf("*") + 1).Trim();
                 f2Label.Text = newone;
                 Add_To_History(newone, db);
 
@@ -3870,6 +3872,7 @@ namespace GagMachineV2
             if (db == 3 && db_field3 != null)
             {
                 newone = db_field3[randy.Next(0, db_field3.Length)];
+                newone = newone.Substring(newone.IndexOf("*") + 1).Trim();
                 f3Label.Text = newone;
                 Add_To_History(newone, db);
 
@@ -3877,6 +3880,7 @@ namespace GagMachineV2
             if (db == 4 && db_field4 != null)
             {
                 newone = db_field4[randy.Next(0, db_field4.Length)];
+                newone = newone.Substring(newone.IndexOf("*") + 1).Trim();
                 f4Label.Text = newone;
                 Add_To_History(newone, db);
 
@@ -3884,6 +3888,7 @@ namespace GagMachineV2
             if (db == 5 && db_field5 != null)
             {
                 newone = db_field5[randy.Next(0, db_field5.Length)];
+                newone = newone.Substring(newone.IndexOf("*") + 1).Trim();
                 f5Label.Text = newone;
                 Add_To_History(newone, db);
             }
@@ -3891,6 +3896,7 @@ namespace GagMachineV2
             if (db == 6 && db_field6 != null)
             {
                 newone = db_field6[randy.Next(0, db_field6.Length)];
+                newone = newone.Substring(newone.IndexOf("*") + 1).Trim();
                 f6Label.Text = newone;
                 Add_To_History(newone, db);
             }
@@ -3898,6 +3904,7 @@ namespace GagMachineV2
             if (db == 7 && db_field7 != null)
             {
                 newone = db_field7[randy.Next(0, db_field7.Length)];
+                newone = newone.Substring(newone.IndexOf("*") + 1).Trim();
                 f7Label.Text = newone;
                 Add_To_History(newone, db);
             }

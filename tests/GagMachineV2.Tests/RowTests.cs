@@ -32,9 +32,9 @@ namespace GagMachineV2.Tests
         }
 
         [Fact]
-        public void Clicking_a_row_label_draws_only_that_row()
+        public void Clicking_a_row_label_draws_only_that_row_without_its_prefix()
         {
-            for (var n = 1; n <= 7; n++) { Import(n, "row" + n); }
+            for (var n = 1; n <= 7; n++) { Import(n, "tag* row" + n); }
             for (var n = 1; n <= 7; n++)
             {
                 App.Click(g, "f" + n + "Label");
@@ -70,22 +70,26 @@ namespace GagMachineV2.Tests
             }
         }
 
-        [Fact]
-        public void Back_button_steps_through_the_rows_shown_entries()
+        /// <summary>Below the history's cap, and at the draw that first fills it.</summary>
+        [Theory]
+        [InlineData(3)]
+        [InlineData(11)]
+        public void Back_button_steps_through_the_rows_earlier_entries(int draws)
         {
-            foreach (var word in new[] { "one", "two", "three" })
+            for (var i = 1; i <= draws; i++)
             {
-                for (var n = 1; n <= 7; n++) { Import(n, word); }
+                for (var n = 1; n <= 7; n++) { Import(n, "w" + i); }
                 App.Click(g, "button1");
             }
+            var earlier = Enumerable.Range(1, draws - 1).Reverse().Concat(new[] { 1 }).Select(i => "W" + i);
             for (var n = 1; n <= 7; n++)
             {
-                var seen = Enumerable.Range(0, 4).Select(i =>
+                var seen = Enumerable.Range(0, draws).Select(i =>
                 {
                     App.Click(g, "oops_button" + n);
                     return App.Text(g, "f" + n + "Label");
                 });
-                Assert.Equal(new[] { "THREE", "TWO", "ONE", "ONE" }, seen.ToArray());
+                Assert.Equal(earlier, seen.ToArray());
             }
         }
 

@@ -28,13 +28,13 @@ namespace GagMachineV2.Tests
             App.Get<System.Windows.Forms.Label>(g, "f2Label").Text = "NOW";
             App.Call(g, "History_Back", 2);
             Assert.Equal("NOW", App.Text(g, "f2Label"));
-            Assert.Equal(0, App.Get<int>(g, "current_history2"));
+            Assert.Equal(-1, App.Get<int>(g, "current_history2"));
 
             for (var i = 0; i < 12; i++) { App.Call(g, "Add_To_History", "W" + i, 2); }
             var history = App.Get<string[]>(g, "oops_f2");
-            Assert.Equal("W2", history[0]);
+            Assert.Equal("W1", history[0]);
             Assert.Equal("W11", history[10]);
-            Assert.DoesNotContain("W1", history);
+            Assert.DoesNotContain("W0", history);
             Assert.Equal(10, App.Get<int>(g, "current_history2"));
         }
 
