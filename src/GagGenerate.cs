@@ -1632,7 +1632,7 @@ namespace GagMachineV2
                 var value = Convert.ToByte(text[a]);
                 var position = a % code.Length;
                 var offset = Convert.ToByte(code[position]);
-                var new_byte = Math.Abs(value - offset);
+                var new_byte = value - offset + 254;
                 new_byte = new_byte % 254;
 
                 new_string = new_string + (char)(new_byte);
@@ -1738,8 +1738,9 @@ namespace GagMachineV2
                     }
                     else if (t.StartsWith("####LEN1"))
                     {
-                        // Read_Field_Length clamps the count to 0..lines. A damaged count
-                        // therefore cannot allocate more slots than the file has lines.
+                        // Read_Field_Length clamps the count to 0..lines, and to demo_limit in
+                        // trial mode. A damaged count therefore cannot allocate more slots than
+                        // the file has lines.
                         var number = Read_Field_Length(t, lines);
                         db_field1 = new String[number];
                     }
@@ -1810,7 +1811,7 @@ namespace GagMachineV2
                         // Entry lines go to the list named by the last '####n' line, and lines
                         // before any name line (current_field 0) are dropped. Entries past the
                         // array length, or past demo_limit in trial mode, are skipped but still
-                        // counted. Those slots stay null.
+                        // counted.
                         switch (current_field)
                         {
                             case 1:
@@ -1869,6 +1870,7 @@ namespace GagMachineV2
 
 
             }
+            sr.Close();
             UpdateCounts();
             // Rows whose list did not appear in the file are hidden, and the rest are shown. This
             // goes through the checkbox handlers, so it also rewrites the saved hide flags.
@@ -1880,7 +1882,7 @@ namespace GagMachineV2
         /// <summary>
         /// This parses the number after the 8-character 'LEN' marker ('####LEN' plus the digit).
         /// Anything unparsable or negative counts as 0. Example: '####LEN3120' gives 120 in a
-        /// 500-line file, but 90 in a 90-line file.
+        /// 500-line file, but 90 in a 90-line file. In trial mode it is at most demo_limit.
         /// </summary>
         private int Read_Field_Length(string t, int max)
         {
@@ -1889,7 +1891,7 @@ namespace GagMachineV2
             {
                 number = 0;
             }
-            return Math.Min(number, max);
+            return Math.Min(number, demo_mode ? Math.Min(max, demo_limit) : max);
         }
 
         /// <summary>

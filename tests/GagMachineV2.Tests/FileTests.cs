@@ -11,10 +11,11 @@ namespace GagMachineV2.Tests
         const string TrialHeader = " by THE GAG MACHINE TRIAL VERSION - REGISTER TO PUT YOUR NAME HERE";
 
         [Fact]
-        public void A_saved_project_loads_back_with_its_names_and_entries_and_trial_loads_30()
+        public void A_saved_project_loads_back_with_its_names_and_entries_trial_loads_30_and_saves_over_itself()
         {
             var file = Path.Combine(dir, "p.gag");
             Import(1, "cat", "dog");
+            Import(4, "niño", "señora");
             App.Set(g, "db_field3", Enumerable.Range(1, 40).Select(i => "W" + i).ToArray());
             App.Settings["GagTable1Name"] = "Heroes";
             App.Call(g, "Save_Project_File", file);
@@ -25,10 +26,13 @@ namespace GagMachineV2.Tests
             Assert.Equal("Heroes", App.Settings["GagTable1Name"]);
             Assert.Equal("Actions", App.Settings["GagTable2Name"]);
             Assert.Equal(new[] { "CAT", "DOG" }, List(1));
+            Assert.Equal(new[] { "NIÑO", "SEÑORA" }, List(4));
             Assert.Null(List(2));
             Assert.True(App.Get<CheckBox>(g, "HideLine2").Checked);
             Assert.Equal("W30", List(3)[29]);
-            Assert.True(List(3).Skip(30).All(e => e == null));
+            Assert.Equal(30, List(3).Length);
+            Assert.Equal("Nouns : 30", App.Text(g, "f3_Count_Label"));
+            App.Call(g, "Save_Project_File", file);
         }
 
         [Fact]

@@ -9,15 +9,16 @@ namespace GagMachineV2.Tests
         public void Project_lines_round_trip_and_name_and_length_lines_parse()
         {
             var key = "P" + App.Call(g, "Make_Key");
-            var text = "THE CAT SAT ON THE MAT, 42 TIMES!";
+            var text = new string(Enumerable.Range(33, 221).Select(i => (char)i).ToArray());
             var coded = (string)App.Call(g, "Encrypt_String", text, key);
             Assert.NotEqual(text, coded);
             Assert.Equal(text, App.Call(g, "Decrypt_String", coded, key));
 
             Assert.Equal("Nouns", App.Call(g, "Get_Table_Name", "####3Nouns"));
             Assert.Equal("Field 3", App.Call(g, "Get_Table_Name", "####3"));
-            Assert.Equal(120, App.Call(g, "Read_Field_Length", "####LEN3120", 500));
-            Assert.Equal(90, App.Call(g, "Read_Field_Length", "####LEN3120", 90));
+            Assert.Equal(20, App.Call(g, "Read_Field_Length", "####LEN320", 500));
+            Assert.Equal(25, App.Call(g, "Read_Field_Length", "####LEN3120", 25));
+            Assert.Equal(30, App.Call(g, "Read_Field_Length", "####LEN3120", 500));
             Assert.Equal(0, App.Call(g, "Read_Field_Length", "####LEN3-5", 500));
             Assert.Equal(0, App.Call(g, "Read_Field_Length", "####LEN3x", 500));
         }
