@@ -35,6 +35,7 @@ namespace GagMachineV2
             // 
             // gag_note_text
             // 
+            this.gag_note_text.AcceptsReturn = true;
             this.gag_note_text.Location = new System.Drawing.Point(12, 12);
             this.gag_note_text.Multiline = true;
             this.gag_note_text.Name = "gag_note_text";

@@ -2479,7 +2479,6 @@ namespace GagMachineV2
 
 
 
-                background_exporter.ProgressChanged += myProgressChanged;
                 background_exporter.WorkerReportsProgress = true;
                 background_exporter.RunWorkerAsync();
 
@@ -2549,8 +2548,8 @@ namespace GagMachineV2
         /// <summary>
         /// This builds one export line in on-screen slot order: fields[slot] gets a random entry
         /// from the list whose panel sits in that slot. Lists with Export unchecked, or null lists,
-        /// give "" and are left out. Each kept entry is followed by a space. Entries keep any '*'
-        /// prefix, and locks and the trial cap do not apply here.
+        /// give "" and are left out. Each kept entry loses its '*' prefix, as on screen, and is
+        /// followed by a space. Locks and the trial cap do not apply here.
         /// </summary>
         private String Make_One_Gag()
         {
@@ -2600,7 +2599,7 @@ namespace GagMachineV2
             {
                 if (fields[a] != "")
                 {
-                    answer = answer + fields[a] + " ";
+                    answer = answer + fields[a].Substring(fields[a].IndexOf("*") + 1).Trim() + " ";
                 }
             }
 

@@ -36,12 +36,12 @@ namespace GagMachineV2.Tests
         }
 
         [Fact]
-        public void Export_writes_n_gags_in_row_order_from_ticked_rows()
+        public void Export_writes_n_gags_in_row_order_from_ticked_rows_without_prefixes()
         {
             var file = Path.Combine(dir, "out.txt");
             for (var n = 1; n <= 7; n++)
             {
-                Import(n, ((char)('a' + n - 1)).ToString());
+                Import(n, "tag* " + (char)('a' + n - 1));
                 App.Get<CheckBox>(g, "export" + n).Checked = n <= 2;
             }
             App.Click(g, "down1");
