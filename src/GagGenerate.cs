@@ -3502,7 +3502,8 @@ namespace GagMachineV2
         /// The file is read twice. The first pass counts non-blank lines, stopping at demo_limit in
         /// trial mode, to size the array exactly. The second pass stores those lines upper-cased.
         /// Whitespace-only lines are skipped in both passes so the two counts agree. Any existing
-        /// list is replaced, while locks and history are left alone.
+        /// list is replaced, while locks and history are left alone. A file with no non-blank
+        /// lines leaves the list null, as Clear does.
         /// </summary>
         private void Import_Into_Array(int field_number, String ourfilename)
         {
@@ -3522,31 +3523,31 @@ namespace GagMachineV2
             switch (field_number)
             {
                 case 1:
-                    db_field1 = new String[c];
+                    db_field1 = c > 0 ? new String[c] : null;
                     break;
 
                 case 2:
-                    db_field2 = new String[c];
+                    db_field2 = c > 0 ? new String[c] : null;
                     break;
 
                 case 3:
-                    db_field3 = new String[c];
+                    db_field3 = c > 0 ? new String[c] : null;
                     break;
 
                 case 4:
-                    db_field4 = new String[c];
+                    db_field4 = c > 0 ? new String[c] : null;
                     break;
 
                 case 5:
-                    db_field5 = new String[c];
+                    db_field5 = c > 0 ? new String[c] : null;
                     break;
 
                 case 6:
-                    db_field6 = new String[c];
+                    db_field6 = c > 0 ? new String[c] : null;
                     break;
 
                 case 7:
-                    db_field7 = new String[c];
+                    db_field7 = c > 0 ? new String[c] : null;
                     break;
             }
 

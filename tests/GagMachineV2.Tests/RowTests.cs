@@ -16,6 +16,11 @@ namespace GagMachineV2.Tests
             Import(3, Enumerable.Range(1, 40).Select(i => "w" + i).ToArray());
             Assert.Equal(30, List(3).Length);
             Assert.Equal("W30", List(3)[29]);
+
+            Import(3, "", "   ");
+            Assert.Null(List(3));
+            App.Click(g, "button1");
+            Assert.Equal("Nouns : 0", App.Text(g, "f3_Count_Label"));
         }
 
         [Fact]
