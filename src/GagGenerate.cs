@@ -2671,8 +2671,8 @@ namespace GagMachineV2
                 if (fs5 == 0) { fs5 = 1; }
                 if (fs6 == 0) { fs6 = 1; }
                 if (fs7 == 0) { fs7 = 1; }
-                var permutations = fs1 * fs2 * fs3 * fs4 * fs5 * fs6 * fs7;
-                // A negative product is taken as overflow of long.
+                // checked makes an overflow of long throw, and the catch reports it.
+                var permutations = checked(fs1 * fs2 * fs3 * fs4 * fs5 * fs6 * fs7);
                 if (permutations > -1)
                 {
                     MessageBox.Show("Your data can produce \r\n" + permutations.ToString("#,##0") + "\r\ndifferent gag combiations.\r\nNot all of them will be funny...");
@@ -3551,12 +3551,12 @@ namespace GagMachineV2
                     break;
             }
 
-            c = 0;
             import_progressBar1.Show();
             import_progressBar1.Value = 0;
             import_progressBar1.Step = 1;
             import_progressBar1.Minimum = 0;
             import_progressBar1.Maximum = c;
+            c = 0;
 
             var sr = new StreamReader(ourfilename);
 
@@ -3827,9 +3827,14 @@ namespace GagMachineV2
             {
                 try
                 {
+                    var old_image = background_image;
                     background_image = Image.FromFile(Settings.Default.background);
                     BackgroundImage = background_image;
                     BackgroundImageLayout = ImageLayout.Stretch;
+                    if (old_image != null)
+                    {
+                        old_image.Dispose();
+                    }
                 }
                 catch
                 {
