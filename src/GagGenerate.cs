@@ -1569,7 +1569,7 @@ namespace GagMachineV2
         /// through the key, then taken modulo 254. The text is trimmed first, so leading and
         /// trailing spaces of an entry are not saved. Any character above 255 is replaced by a
         /// space, so text outside Latin-1 does not survive a save. Example: 'C' (67) under key
-        /// letter 'A' (65) gives 132, and Decrypt_String subtracts 65 to get 67 back.
+        /// letter 'n' (110) gives 177, and Decrypt_String subtracts 110 to get 67 back.
         /// </summary>
         private string Encrypt_String(string text, String code)
         {
@@ -1602,7 +1602,9 @@ namespace GagMachineV2
             return new_string;
         }
 
-        // Make up a 200 letter key for file saving
+        // Make up a 200 letter key for file saving. A key letter k encodes the characters 264 - k
+        // and 267 - k as line breaks (10, 13), which would split the line. With 'n' to 'w' those
+        // are control codes (145 to 157) that no list holds, not letters such as 'É'.
 
         private string Make_Key()
         {
@@ -1610,7 +1612,7 @@ namespace GagMachineV2
             var max_len = 200;
             for (var a = 0; a < max_len; a++)
             {
-                var letter = randy.Next(65, 75);
+                var letter = randy.Next(110, 120);
                 answer = answer + (char)letter;
             }
 

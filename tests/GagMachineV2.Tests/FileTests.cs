@@ -15,9 +15,11 @@ namespace GagMachineV2.Tests
         {
             var file = Path.Combine(dir, "p.gag");
             Import(1, "cat", "dog");
-            Import(4, "niño", "señora");
+            Import(4, "niño", "señora", "café owner");
             App.Set(g, "db_field3", Enumerable.Range(1, 40).Select(i => "W" + i).ToArray());
             App.Settings["GagTable1Name"] = "Heroes";
+            // This seed draws the key's fourth letter as the second of the range.
+            App.Set(g, "randy", new System.Random(2));
             App.Call(g, "Save_Project_File", file);
 
             App.Settings.Reset();
@@ -26,7 +28,7 @@ namespace GagMachineV2.Tests
             Assert.Equal("Heroes", App.Settings["GagTable1Name"]);
             Assert.Equal("Actions", App.Settings["GagTable2Name"]);
             Assert.Equal(new[] { "CAT", "DOG" }, List(1));
-            Assert.Equal(new[] { "NIÑO", "SEÑORA" }, List(4));
+            Assert.Equal(new[] { "NIÑO", "SEÑORA", "CAFÉ OWNER" }, List(4));
             Assert.Null(List(2));
             Assert.True(App.Get<CheckBox>(g, "HideLine2").Checked);
             Assert.Equal("W30", List(3)[29]);
