@@ -18,7 +18,7 @@ namespace GagMachineV2.Tests
             Import(4, "niño", "señora", "café owner");
             App.Set(g, "db_field3", Enumerable.Range(1, 40).Select(i => "W" + i).ToArray());
             App.Settings["GagTable1Name"] = "Heroes";
-            // This seed draws the key's fourth letter as the second of the range.
+            // With this seed the key letter under CAFÉ's 'É' is the second of its range.
             App.Set(g, "randy", new System.Random(2));
             App.Call(g, "Save_Project_File", file);
 
